@@ -149,7 +149,7 @@ namespace Image_Converter
                     using (BinaryReader binaryReader = new BinaryReader(fileStream))
                     {
                         MemoryStream memstream = new MemoryStream(binaryReader.ReadBytes((int)fileStream.Length));
-                        return new Bitmap(memstream);
+                        return (Bitmap)Image.FromStream(memstream);
                     }
                 }
             }
@@ -226,7 +226,7 @@ namespace Image_Converter
 
                 if (maxHeight == 96)
                 {
-                    using (MagickImage orig = new MagickImage(bitmap))
+                    using (MagickImage orig = bitmap.ToMagickImage())
                     {
                         orig.Format = MagickFormat.Gif;
                         MagickColor[] colors = new MagickColor[216];
@@ -235,8 +235,8 @@ namespace Image_Converter
                         orig.ColorType = ColorType.Palette;
                         // Forcing RGB will cause image incorrectly converted. 
                         orig.ColorSpace = ColorSpace.CMY;
-                        orig.CompressionMethod = CompressionMethod.NoCompression;
-                        orig.Interlace = Interlace.NoInterlace;
+                        orig.Settings.Compression = CompressionMethod.NoCompression;
+                        orig.Settings.Interlace = Interlace.NoInterlace;
                         orig.ClassType = ClassType.Pseudo;
                         orig.Depth = 8;  //the only supported bitdepth
 
@@ -254,7 +254,7 @@ namespace Image_Converter
 
                             using (MagickImage paletteImage = (MagickImage)imageCollection.AppendHorizontally())
                             {
-                                orig.Map(paletteImage, quantizeSettings);
+                                orig.Remap(paletteImage, quantizeSettings);
                             }
                         }
 
