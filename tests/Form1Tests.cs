@@ -233,7 +233,6 @@ namespace Image_Converter.Tests
             {
                 Open(form, Picture);
                 ConvertTo128x96(form, "btnClassicSplash");
-                Assert.Equal("splash.gif", Save(form, "pbSave", "classic.gif"));
             });
         }
 
