@@ -282,7 +282,9 @@ namespace Image_Converter
             Bitmap sourceImage = (Bitmap)image;
             Color pixel = sourceImage.GetPixel(0,0);
 
-            destImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
+            // Mono reads no resolution (0) from some JPEG and BMP files, where Windows gives its default.
+            if (image.HorizontalResolution > 0 && image.VerticalResolution > 0)
+                destImage.SetResolution(image.HorizontalResolution, image.VerticalResolution);
 
             using (var g = Graphics.FromImage(destImage))
             {

@@ -20,7 +20,7 @@ namespace Image_Converter.Tests
     public class Form1Tests
     {
         static readonly string Folder = Path.Combine(Path.GetTempPath(), "Image_Converter.Tests." + Guid.NewGuid());
-        static readonly string Picture = Path.Combine(Folder, "colourful.png");
+        static readonly string Picture = Path.Combine(Folder, "colourful.bmp");
 
         static Form1Tests()
         {
@@ -32,7 +32,7 @@ namespace Image_Converter.Tests
                 for (int y = 0; y < 150; y++)
                     for (int x = 0; x < 300; x++)
                         bitmap.SetPixel(x, y, Color.FromArgb(x * 255 / 299, y * 255 / 149, (x + y) % 256));
-                bitmap.Save(Picture, ImageFormat.Png);
+                bitmap.Save(Picture, ImageFormat.Bmp); // Mono writes no resolution, as many tools do
             }
         }
 
