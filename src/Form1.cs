@@ -162,6 +162,7 @@ namespace Image_Converter
 
             InPictureBox.Image = null;
             outPictureBox.Image = myfile;
+            saveDialog.FileName = "";
             imageSelected = imageSel;
             btnSplash.Enabled = false;
             btnLocation.Enabled = false;
@@ -191,6 +192,7 @@ namespace Image_Converter
                 }
                 catch (Exception)
                 {
+                    saveDialog.FileName = "";
                     MessageBox.Show("Failed saving image");
                 }
         }
@@ -213,7 +215,7 @@ namespace Image_Converter
 
         private void convertImage(int maxWidth, int maxHeight)
         {
-            Bitmap bitmap = new Bitmap(maxWidth, maxHeight, PixelFormat.Format8bppIndexed);
+            Bitmap bitmap;
             Bitmap bitmapIndexed = new Bitmap(maxWidth, maxHeight, PixelFormat.Format8bppIndexed);
             try
             {
@@ -228,6 +230,8 @@ namespace Image_Converter
                 {
                     using (MagickImage orig = bitmap.ToMagickImage())
                     {
+                        if (bitmap != InPictureBox.Image)
+                            bitmap.Dispose();
                         orig.Format = MagickFormat.Gif;
                         MagickColor[] colors = new MagickColor[216];
                         setPalette(ref bitmapIndexed);
@@ -258,11 +262,15 @@ namespace Image_Converter
                             }
                         }
 
-                        bitmap = rearrangePalette((Bitmap)orig.ToBitmap(), bitmapIndexed);
+                        using (Bitmap remapped = (Bitmap)orig.ToBitmap())
+                            bitmap = rearrangePalette(remapped, bitmapIndexed);
                     }
 
                 }
+                else
+                    bitmapIndexed.Dispose();
                 outPictureBox.Image = bitmap;
+                saveDialog.FileName = "";
             }
             catch (Exception e)
             {

@@ -285,7 +285,12 @@ namespace Image_Converter.Tests
             WithForm(form =>
             {
                 Click(form, "generateBlankLocationgif");
+                Save(form, "pbSave", "blank.gif");
+                Click(form, "generateBlankLocationgif"); // a new image, then a save that fails: neither is saved
                 string message = null;
+                Answer(Choose(Path.Combine(Folder, "missing", "blank.gif"), "Save"), Reply("OK", m => message = m));
+                Click(form, "pbSave");
+                Assert.Equal("Failed saving image", message);
                 Answer(Reply("No", m => message = m));
                 Click(form, "exitToolStripMenuItem");
                 Assert.Equal("Do you want to save this image?", message);
