@@ -278,10 +278,9 @@ namespace Image_Converter
             }
         }
 
-        private Image ResizeImage(Image image, int sourceWidth, int sourceHeight)
+        private Image ResizeImage(Image image, int destWidth, int destHeight)
         {
-            var destRect = new Rectangle(0, 0, sourceWidth, sourceHeight);
-            var destImage = new Bitmap(sourceWidth, sourceHeight);
+            var destImage = new Bitmap(destWidth, destHeight);
 
            
             int srcWidth = image.Width;
@@ -302,14 +301,14 @@ namespace Image_Converter
                 g.SmoothingMode = SmoothingMode.HighQuality;
                 g.PixelOffsetMode = PixelOffsetMode.None;
 
-                double scaleWidth = (double)sourceWidth/ srcWidth;
-                double scaleHeight = (double)sourceHeight / srcHeight;
+                double scaleWidth = (double)destWidth/ srcWidth;
+                double scaleHeight = (double)destHeight / srcHeight;
                 double minScale = scaleWidth < scaleHeight ? scaleWidth : scaleHeight;
 
                 int iNewSourceWidth = Convert.ToInt32(srcWidth * minScale);
                 int iNewSourceHeight = Convert.ToInt32(srcHeight * minScale);
-                int posX = Convert.ToInt32((sourceWidth - srcWidth * minScale) / 2);
-                int posY = Convert.ToInt32((sourceHeight - srcHeight * minScale) / 2);
+                int posX = Convert.ToInt32((destWidth - srcWidth * minScale) / 2);
+                int posY = Convert.ToInt32((destHeight - srcHeight * minScale) / 2);
                 g.Clear(pixel);
                 g.DrawImage(image, new Rectangle(posX, posY, iNewSourceWidth, iNewSourceHeight), new Rectangle(0, 0, srcWidth, srcHeight), GraphicsUnit.Pixel);
             }
