@@ -233,9 +233,8 @@ namespace Image_Converter
                         if (bitmap != InPictureBox.Image)
                             bitmap.Dispose();
                         orig.Format = MagickFormat.Gif;
-                        MagickColor[] colors = new MagickColor[216];
                         setPalette(ref bitmapIndexed);
-                        colors = getMagickColorPalette();
+                        MagickColor[] colors = getMagickColorPalette();
                         orig.ColorType = ColorType.Palette;
                         // Forcing RGB will cause image incorrectly converted. 
                         orig.ColorSpace = ColorSpace.CMY;
@@ -256,13 +255,13 @@ namespace Image_Converter
                                 imageCollection.Add(new MagickImage(colors[i], 1, 1));
                             }
 
-                            using (MagickImage paletteImage = (MagickImage)imageCollection.AppendHorizontally())
+                            using (IMagickImage<byte> paletteImage = imageCollection.AppendHorizontally())
                             {
                                 orig.Remap(paletteImage, quantizeSettings);
                             }
                         }
 
-                        using (Bitmap remapped = (Bitmap)orig.ToBitmap())
+                        using (Bitmap remapped = orig.ToBitmap())
                             bitmap = rearrangePalette(remapped, bitmapIndexed);
                     }
 
