@@ -157,11 +157,11 @@ namespace Image_Converter
             return null;
         }
 
-        private void generateDefault(Bitmap myfile, int imageSel)
+        private void generateDefault(Bitmap image, int imageSel)
         {
 
             InPictureBox.Image = null;
-            outPictureBox.Image = myfile;
+            outPictureBox.Image = image;
             saveDialog.FileName = "";
             imageSelected = imageSel;
             btnSplash.Enabled = false;
@@ -333,10 +333,10 @@ namespace Image_Converter
             return colors;
         }
 
-        private void setPalette(ref Bitmap myBMP)
+        private void setPalette(ref Bitmap bitmapIndexed)
         {
             //Get palette array
-            ColorPalette _systemPalette = myBMP.Palette;
+            ColorPalette palette = bitmapIndexed.Palette;
             int j = 0;
             for (int r = 0; r < 256; r += 51)
             {
@@ -345,32 +345,32 @@ namespace Image_Converter
                     for (int b = 0; b < 256; b += 51)
                     {
                         // We can define individual color
-                        _systemPalette.Entries[j] = Color.FromArgb(255, 255 - r, 255 - g, 255 - b);
+                        palette.Entries[j] = Color.FromArgb(255, 255 - r, 255 - g, 255 - b);
                         j++;
                     }
                 }
             }
-            for (int i = j; i < _systemPalette.Entries.Length; i++)
+            for (int i = j; i < palette.Entries.Length; i++)
             {
                 // We can define individual color
-                _systemPalette.Entries[i] = Color.FromArgb(255, 255, 255, 255);
+                palette.Entries[i] = Color.FromArgb(255, 255, 255, 255);
             }
 
-            myBMP.Palette = _systemPalette;
+            bitmapIndexed.Palette = palette;
         }
 
-        private Bitmap rearrangePalette(Bitmap originalImage, Bitmap myBMP)
+        private Bitmap rearrangePalette(Bitmap originalImage, Bitmap bitmapIndexed)
         {
             int imageWidth = originalImage.Width;
             int imageHeight = originalImage.Height;
 
             Rectangle rectangle = new Rectangle(0, 0, imageWidth, imageHeight);
 
-            BitmapData _systemBMPData = myBMP.LockBits(rectangle,ImageLockMode.ReadWrite,  myBMP.PixelFormat);
+            BitmapData bitmapData = bitmapIndexed.LockBits(rectangle,ImageLockMode.ReadWrite,  bitmapIndexed.PixelFormat);
 
-           IntPtr pixelStart = _systemBMPData.Scan0;
+           IntPtr pixelStart = bitmapData.Scan0;
             //Set pixel size the total byte count
-            int bytes = Math.Abs(_systemBMPData.Stride) * imageHeight;
+            int bytes = Math.Abs(bitmapData.Stride) * imageHeight;
             // Get the pixel output into an array
             byte[] pixels = new byte[bytes];
             Marshal.Copy(pixelStart, pixels, 0, bytes);
@@ -383,15 +383,15 @@ namespace Image_Converter
                 for (int x = 0; x < imageWidth; x ++)
                 {
 Color pixel = originalImage.GetPixel(x, y);
-                    int colorIndex = Array.FindIndex(myBMP.Palette.Entries, ARGB => ARGB == pixel);
+                    int colorIndex = Array.FindIndex(bitmapIndexed.Palette.Entries, ARGB => ARGB == pixel);
                     pixels[x + (y * imageWidth)] = (byte)colorIndex;
                 }
 
             }
             // Copy the changed pixels back to our BitmapData obj.
             Marshal.Copy(pixels, 0, pixelStart, bytes);
-            myBMP.UnlockBits(_systemBMPData);
-            return myBMP;
+            bitmapIndexed.UnlockBits(bitmapData);
+            return bitmapIndexed;
         }
 
         private int setWebColorbyPixel(int pixelColor)
