@@ -397,19 +397,19 @@ Color pixel = originalImage.GetPixel(x, y);
         private int setWebColorbyPixel(int pixelColor)
         {
             int[] arraycolors = new int[6] { 0, 51, 102, 153, 204, 255 };
-            int tmp = 255;
-            int tmpc = 0;
+            int minDistance = 255;
+            int nearestColor = 0;
             for (uint i = 0; i < arraycolors.Length; i++)
             {
-                if (tmp < Math.Abs(pixelColor - arraycolors[i]))
-                    return tmpc;
+                if (minDistance < Math.Abs(pixelColor - arraycolors[i]))
+                    return nearestColor;
                 else
                 {
-                    tmp = Math.Abs(pixelColor - arraycolors[i]);
-                    tmpc = arraycolors[i];
+                    minDistance = Math.Abs(pixelColor - arraycolors[i]);
+                    nearestColor = arraycolors[i];
                 }
             }
-            return tmpc;
+            return nearestColor;
         }
     }
 }
