@@ -188,18 +188,18 @@ namespace Image_Converter.Tests
         {
             WithForm(form =>
             {
-                string[][] jobs =
+                string[][] defaultImages =
                 {
                     new[] { "generateClassicSplash", "pbdefPQSplash", "128" },
                     new[] { "generatePQ3Splash", "pbdefPQ3Splash", "320" },
                     new[] { "generateBlankLocationgif", "pbGendefLocation", "128" },
                 };
-                foreach (string[] job in jobs)
-                    foreach (string item in job.Take(2))
+                foreach (string[] defaultImage in defaultImages)
+                    foreach (string item in defaultImage.Take(2))
                     {
                         Field<PictureBox>(form, "outPictureBox").Image = null;
                         Click(form, item);
-                        Assert.Equal(int.Parse(job[2]), Output(form).Width);
+                        Assert.Equal(int.Parse(defaultImage[2]), Output(form).Width);
                     }
                 Assert.True(Field<ToolStripMenuItem>(form, "saveToolStripMenuItem").Enabled);
                 Assert.True(Field<PictureBox>(form, "pbSave").Enabled);
